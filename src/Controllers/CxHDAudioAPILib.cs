@@ -1,0 +1,739 @@
+namespace CxHDAudioAPILib {
+    using System;
+    using System.Runtime.InteropServices;
+    
+
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("7964BBD2-2F43-4081-A3B4-E67C9009EFFE")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("CxHDAudioAPILib._ICxHDAudioVolumeEvents\0\0")]
+    [ComImport()]
+    public class CxHDMasterVolumeControlClass : ICxHDMasterVolumeControl, CxHDMasterVolumeControl, _ICxHDAudioVolumeEvents_Event {
+        
+        [DispId(1)]
+        public virtual extern void GetRange(out double minRange, out double maxRange);
+
+        [DispId(11)]
+        public virtual extern void GetInternalRange(
+                        out double minRange, 
+                        out double maxRange, 
+                        out uint steps, 
+                        out uint stepCount);
+
+        [DispId(12)]
+        public virtual extern CxSpectrumDataState RefreshPeakValues();
+
+        [DispId(15)]
+        public virtual extern void BoostRange(
+                        out double boostMin, 
+                        out double boostMax, 
+                        out double boostStep);
+
+        [DispId(16)]
+        public virtual extern void InitializeUSBMICBoost(uint @ulong);
+
+        [DispId(20)]
+        public virtual extern void USBMICBoostRange(
+                        out double boostMin, 
+                        out double boostMax, 
+                        out double boostStep);
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("41F44CAE-248C-4367-B7D6-864DBD631A20")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class CxHDVolumeControlClass : ICxHDVolumeControl, CxHDVolumeControl {
+        
+        [DispId(1)]
+        public virtual extern void GetRange(out double minRange, out double maxRange);
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("5554BA51-4BAE-4511-B155-A88CD1D23E27")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("CxHDAudioAPILib._ICxHDAudioVoiceEffectsEvents\0\0")]
+    [ComImport()]
+    public class CxHDAudioVoiceEffectsClass : ICxHDAudioVoiceEffects, CxHDAudioVoiceEffects, _ICxHDAudioVoiceEffectsEvents_Event {
+        
+        [DispId(5)]
+        public virtual extern void TurnOFFAllEffects();
+    }
+    
+    public enum CxHPVolumeStyle {
+        
+        StyleNone = 0,
+        
+        StyleLG = 1,
+        
+        StyleBRIVERIA = 2,
+    }
+    
+    public enum CxHostOperatingSystemType {
+        
+        Windows2000 = 0,
+        
+        WindowsXP = 1,
+        
+        WindowsVista = 2,
+        
+        Windows7 = 3,
+        
+        Windows8 = 4,
+        
+        Windows81 = 5,
+        
+        UnknownOS = 6,
+    }
+    
+    /// <summary>
+    /// Value Descriptions:
+    /// Unknown_PORT
+    /// Black_PORT
+    /// GREY_PORT
+    /// BLUE_PORT
+    /// GREEN_PORT
+    /// RED_PORT
+    /// ORANGE_PORT
+    /// YELLOW_PORT
+    /// PURPLE_PORT
+    /// PINK_PORT
+    /// WHITE_PORT
+    /// OTHER_PORT
+    /// </summary>
+    public enum CxIOJackColors {
+        
+        Unknown_PORT = 0,
+        
+        Black_PORT = 1,
+        
+        GREY_PORT = 2,
+        
+        BLUE_PORT = 3,
+        
+        GREEN_PORT = 4,
+        
+        RED_PORT = 5,
+        
+        ORANGE_PORT = 6,
+        
+        YELLOW_PORT = 7,
+        
+        PURPLE_PORT = 8,
+        
+        PINK_PORT = 9,
+        
+        WHITE_PORT = 14,
+        
+        OTHER_PORT = 15,
+    }
+    
+    /// <summary>
+    /// Value Descriptions:
+    /// UNKNOWN_LOC
+    /// REAR_LOC
+    /// FRONT_LOC
+    /// LEFT_LOC
+    /// RIGHT_LOC
+    /// TOP_LOC
+    /// BOTTOM_LOC
+    /// SPECIAL_LOC
+    /// UNSUPPORTED_LOC
+    /// </summary>
+    public enum CxIOJackLocation {
+        
+        UNKNOWN_LOC = 0,
+        
+        REAR_LOC = 1,
+        
+        FRONT_LOC = 2,
+        
+        LEFT_LOC = 3,
+        
+        RIGHT_LOC = 4,
+        
+        TOP_LOC = 5,
+        
+        BOTTOM_LOC = 6,
+        
+        SPECIAL_LOC = 7,
+        
+        UNSUPPORTED_LOC = 8,
+    }
+    
+    public enum CxIOJackProfile {
+        
+        Default = 0,
+        
+        TwoSpeakers = 1,
+        
+        TwoDotOne = 2,
+        
+        FourSpeakersOneMicrophone = 3,
+        
+        FourDotOneOneMicrophone = 4,
+        
+        FiveDotOne = 5,
+        
+        CustomProfile = 6,
+    }
+    
+    /// <summary>
+    /// Value Descriptions:
+    /// Empty
+    /// HeadPhoneJack
+    /// MicophoneJack
+    /// FrontSpeakers
+    /// CenterSpeakers
+    /// RearSpeakers
+    /// LineIN
+    /// LineOut
+    /// HeadsetJack
+    /// AppleMic
+    /// </summary>
+    public enum CxIOJackType {
+        
+        Empty = 0,
+        
+        HeadPhoneJack = 1,
+        
+        MicophoneJack = 2,
+        
+        FrontSpeakers = 3,
+        
+        CenterSpeakers = 4,
+        
+        RearSpeakers = 5,
+        
+        LineIN = 6,
+        
+        LineOut = 7,
+        
+        HeadsetJack = 8,
+        
+        AppleMic = 9,
+    }
+    
+    /// <summary>
+    /// Value Descriptions
+    /// PluggedIN : The device is plugged in to the jack
+    /// PluggedOut : The device is unplugged from jack
+    /// </summary>
+    public enum CxJackPluginStatus {
+        
+        PluggedIN = 0,
+        
+        PluggedOut = 1,
+    }
+    
+    public enum CxOneKeyMode {
+        
+        UNKNOWN_MODE = 0,
+        
+        NORMAL_MODE = 1,
+        
+        CINEMA_MODE = 2,
+        
+        MUSIC_MODE = 3,
+    }
+    
+    public enum CxPowerManagementState {
+        
+        QuerySuspend = 0,
+        
+        QuerySuspendFailed = 1,
+        
+        Suspend = 2,
+        
+        ResumeSuspend = 3,
+        
+        ResumeAutomatic = 4,
+        
+        ResumeCritical = 5,
+        
+        BatteryLow = 6,
+        
+        RunningONACPower = 7,
+        
+        RunningONBatteryPower = 8,
+        
+        UnknownState = 9,
+    }
+    
+    public enum CxRenderDeviceType {
+        
+        InternalSpeakers = 0,
+        
+        ExternalSpeakers = 1,
+        
+        HeadphonesDevice = 2,
+        
+        AudioOutput = 3,
+        
+        SPDIFDevice = 4,
+        
+        HDMIDevice = 5,
+        
+        USBSpeakers = 6,
+        
+        BluetoothSpeakers = 7,
+        
+        BluetoothHeadsetSpeakers = 8,
+    }
+    
+    public enum CxSAEQProfile {
+        
+        None = 5,
+        
+        Classical = 1,
+        
+        Dance = 2,
+        
+        Jazz = 3,
+        
+        Concert = 4,
+        
+        Normal = 5,
+        
+        Voice = 6,
+        
+        Custom = 7,
+    }
+    
+    /// <summary>
+    /// Value Description:
+    /// HZ_8000
+    /// HZ_11025
+    /// HZ_22050
+    /// HZ_44100
+    /// HZ_48000
+    /// HZ_96000
+    /// HZ_192000
+    /// </summary>
+    public enum CxSamplesPerSecond {
+        
+        HZ_8000 = 8000,
+        
+        HZ_11025 = 11025,
+        
+        HZ_22050 = 22050,
+        
+        HZ_44100 = 44100,
+        
+        HZ_48000 = 48000,
+
+        HZ_96000 = 96000,
+
+        HZ_192000 = 192000,
+    }
+    
+    public enum CxSessionSwitchOption {
+        
+        ActiveSession = 0,
+        
+        ConsoleConnect = 1,
+        
+        ConsoleDisConnect = 2,
+        
+        RemoteConnect = 3,
+        
+        RemoteDisconnect = 4,
+        
+        SessionLogon = 5,
+        
+        SessionLofOff = 6,
+        
+        SessionLock = 7,
+        
+        SessionUnlock = 8,
+    }
+
+    /// <summary>
+    /// Value Descriptions
+    /// UnknownType
+    /// StereoSpeakers
+    /// QuadSpeakers
+    /// FiveDotOneSpeakers
+    /// SevenDotOneSpeakers
+    /// </summary>
+    public enum CxSpeakerConfigType {
+
+        UnknownType = 0,
+
+        StereoSpeakers = 1,
+
+        QuadSpeakers = 2,
+
+        FiveDotOneSpeakers = 3,
+
+        SevenDotOneSpeakers = 4,
+    }
+    
+    /// <summary>
+    /// Value Descriptions
+    /// ValidSpectumData : Spectrum of all the channels is returned
+    /// SubDeviceNotRunning: The Call does not return a valid spectrum
+    /// NoDataDetected : No peak values available at the moment
+    /// PluginNotSupported: No plugin installed
+    /// </summary>
+    public enum CxSpectrumDataState {
+        
+        ValidSpectumData = 1,
+        
+        SubDeviceNotRunning = 2,
+        
+        NoDataDetected = 3,
+        
+        PluginNotSupported = 4,
+    }
+    
+    public enum CxVOIPMode {
+        
+        VOIP_Mode_None = 0,
+        
+        VOIP_Mode_ConferenceRoom = 1,
+        
+        VOIP_Mode_PrivateChat = 2,
+    }
+    
+    public enum CxWindowsDeviceChange {
+        
+        DEVICEARRIVAL = 0,
+        
+        DEVICEQUERYREMOVE = 1,
+        
+        DEVICEQUERYREMOVEFAILED = 2,
+        
+        DEVICEREMOVEPENDING = 3,
+        
+        DEVICEREMOVECOMPLETE = 4,
+        
+        DEVICETYPESPECIFIC = 5,
+        
+        CONFIGCHANGED = 6,
+    }
+    
+    public enum DriverInformation {
+        
+        IsNotSupported = 0,
+        
+        IsSupportedWithData = 1,
+        
+        IsSupportedWithoutData = 2,
+    }
+    
+    [ComImport()]
+    [GuidAttribute("FA498690-2E46-4FEF-8E8F-4688719BA829")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICCxEQBandEnumerator : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("E6BAC049-4057-49ED-89D7-952160D48910")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICCxHDAudioChannelVolume {
+        
+        [DispId(1)]
+        void GetRange(out double minRange, out double maxRange);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("A8507B29-70AD-42c9-A0F6-F0D4D5F2CA67")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioAGC {
+        
+        [DispId(1)]
+        bool GetEnabled();
+        
+        [DispId(2)]
+        void SetEnabled([In()] bool bEnable);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("E5A89623-48CD-48df-8779-D9D3F23DCBFD")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComConversionLoss()]
+    public interface ICxHDAudioChannel {
+        
+        [DispId(6)]
+        CxSpectrumDataState RefreshPeakValues();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("2BDDFB19-8740-42b7-ABDA-5C05540ABF3F")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioChannelEnumerator : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("76216469-4D8A-426c-9693-4745F55268D9")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioConfig {
+        
+        [DispId(15)]
+        bool GetSRSSupported();
+        
+        [DispId(16)]
+        short get_SAIISmartAudioSettingsBit(uint bit);
+        
+        [DispId(19)]
+        void SetSpeakerConfig(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string spName, 
+                        [In()] CxSpeakerConfigType spType);
+        
+        [DispId(20)]
+        CxSpeakerConfigType GetSpeakerConfig([MarshalAs(UnmanagedType.BStr)] [In()] string spName);
+        
+        [DispId(21)]
+        void SetSpreadingEnabled(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string spName, 
+                        [In()] bool val);
+        
+        [DispId(22)]
+        bool GetSpreadingEnabled([MarshalAs(UnmanagedType.BStr)] [In()] string spName);
+        
+        [DispId(23)]
+        void SetCenterLFESwapped(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string spName, 
+                        [In()] bool val);
+        
+        [DispId(24)]
+        bool GetCenterLFESwapped([MarshalAs(UnmanagedType.BStr)] [In()] string spName);
+
+        [DispId(31)]
+        void FastBoot(out bool pVal1, out bool pVal2);
+
+        [DispId(35)]
+        void SetAudioSmartSSP(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string spName, 
+                        [In()] CxAudioSmartSSPStatus val);
+        
+        [DispId(36)]
+        CxAudioSmartSSPStatus GetAudioSmartSSP([MarshalAs(UnmanagedType.BStr)] [In()] string spName);
+        
+        [DispId(39)]
+        CxAudioSmartSSPStatus GetAudioSmartSSPDefault(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string spName);
+        
+        [DispId(41)]
+        bool IsI2SCodecRunning();
+        
+        [DispId(43)]
+        void SetAudioSmartSSPStruct(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string spName, 
+                        [In()] ref SSPStruct pVal);
+        
+        [DispId(44)]
+        SSPStruct GetAudioSmartSSPStruct([MarshalAs(UnmanagedType.BStr)] [In()] string spName);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DF19DFE4-BE74-4D23-B7A4-E02C7DE78B20")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioEndPoint {
+        
+        [DispId(20)]
+        bool SetDefaultPCMFormat(
+                        [In()] CxBitsPerSample bitsPerSample, 
+                        [In()] CxSamplesPerSecond samplesPerSecond);
+        
+        [DispId(23)]
+        bool GetDefaultPCMFormat(
+                        out CxBitsPerSample pBitsPerSample, 
+                        out CxSamplesPerSecond pSamplesPerSecond, 
+                        out uint pChannels);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("98E8F696-82A1-4116-8E0F-2B8364FAE015")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioEndPointEnumerator : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(1)]
+        void Refresh();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioEqualizer {
+        
+        [DispId(3)]
+        void SetBandSettings(
+                        [In()] int flags1, 
+                        [In()] int Frequency, 
+                        [In()] double Bandwidth, 
+                        [In()] double Gain);
+        
+        [DispId(4)]
+        void GetBandSettings(
+                        out int flags1, 
+                        out int Frequency, 
+                        out double Bandwidth, 
+                        out double Gain);
+        
+        [DispId(8)]
+        void SaveBands();
+        
+        [DispId(9)]
+        void LoadBands();
+        
+        [DispId(17)]
+        void ResetPhantomBass();
+        
+        [DispId(18)]
+        DriverInformation IsPhantomBassAvailable();
+        
+        [DispId(22)]
+        void EQProfileNameAndID(
+                        [In()] ushort newVal, 
+                        [MarshalAs(UnmanagedType.BStr)] out string pVal1, 
+                        out uint pVal2);
+        
+        [DispId(23)]
+        void AddCustomEQ(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string ProfileName, 
+                        [In()] uint ProfileID);
+        
+        [DispId(24)]
+        void DeleteCustomEQ(
+                        [MarshalAs(UnmanagedType.BStr)] [In()] string ProfileName, 
+                        [In()] uint ProfileID);
+        
+        [DispId(25)]
+        void UpdateEQProfiles();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DED01117-5E51-41C8-8162-80F81C32E7AF")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioFactory {
+        
+        [DispId(8)]
+        void LaunchDolbyApp();
+        
+        [DispId(14)]
+        void InitializeSession();
+        
+        [DispId(16)]
+        void LaunchMaxxApp();
+        
+        [DispId(17)]
+        void RefreshHeadphoneStatus();
+        
+        [DispId(18)]
+        void IsDriverSupportResetFeature(
+                        out bool isDriverSupportReset, 
+                        out bool isEnableClassicMode, 
+                        out bool isHptoSpeakerRedirect, 
+                        out bool isSpeakerToHPRedirect, 
+                        out bool isEnableBeamforming, 
+                        out bool isEnableSpeakerNR, 
+                        out bool isEnableAEC, 
+                        out bool isEnableMicNR, 
+                        out bool isEnableHPClone, 
+                        out bool isDisableSAJackNotify, 
+                        out bool isEnableMusicNR, 
+                        out bool isDisableMultiStreamCaptureMode, 
+                        out bool isDisableMultiStreamPlaybackMode);
+        
+        [DispId(19)]
+        void ResetJackPorts();
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        [DispId(21)]
+        bool get_IsLocaleInstalled([In()] int lcID);
+        
+        [DispId(22)]
+        void LaunchSRSApp();
+        
+        [DispId(23)]
+        bool IsSRSAppExisted();
+        
+        [DispId(24)]
+        CxOneKeyMode GetCurrentOneKeyMode();
+        
+        [DispId(25)]
+        bool IsDolbyAppExisted();
+        
+        [DispId(26)]
+        void StartSAService([In()] bool newVal);
+        
+        [DispId(28)]
+        void CloseSession();
+        
+        [DispId(29)]
+        void CheckJackStatusChanged();
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        [DispId(30)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CxHDAudioEndPointEnumerator get_FilteredEndpointEnumerator(
+                        [In()] bool AddNotification, 
+                        [In()] CxEnumerationFilterFlags enumerationFilterFlags);
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        [DispId(31)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CxHDAudioEndPointEnumerator get_HighlyFilteredEndpointEnumerator(
+                        [In()] bool AddNotification, 
+                        [In()] ref CxEndpointEnumerationFilters pEnumerationFilters);
+        
+        [DispId(32)]
+        bool IsAnotherInstanceRunning();
+        
+        [DispId(33)]
+        void ActivateInstance([MarshalAs(UnmanagedType.BStr)] string commandLineArgs);
+        
+        [DispId(35)]
+        void GetMixerDefaults(
+                        out uint InitialMasterPlaybackPos, 
+                        out uint InitialHeadphonePos, 
+                        out uint InitialWaveOutMixCapturePos, 
+                        out uint InitialLineInCapturePos, 
+                        out uint InitialMicCapturePos, 
+                        out uint DefGainSettings, 
+                        out uint SmartSpeakerSetting);
+        
+        [DispId(38)]
+        void GetPowerManagementSettings(
+                        out uint ConservationIdleTime, 
+                        out uint PerformanceIdleTime, 
+                        out uint IdlePowerState);
+        
+        [DispId(39)]
+        void SetPowerManagementIdleTime(
+                        out uint ConservationIdleTime, 
+                        out uint PerformanceIdleTime);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("CB8665B2-1655-4004-BCA7-F9D54889A163")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioFeaturesEnumerator : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+}
