@@ -3,6 +3,114 @@ namespace CxHDAudioAPILib {
     using System.Runtime.InteropServices;
     
 
+    public enum CxAudioEndPoint {
+        
+        Speakers = 0,
+        
+        Headphones = 1,
+    }
+    
+    public enum CxAudioSmartSSPStatus {
+        
+        Disabled = 0,
+        
+        Enabled = 1,
+    }
+    
+    public enum CxBitsPerSample {
+        
+        BITS_16 = 16,
+        
+        BITS_24 = 24,
+    }
+    
+    [StructLayout(LayoutKind.Sequential)]
+    public struct CxEndpointEnumerationFilters {
+        
+        public CxEnumerationFilterFlags Flags;
+        
+        public CxRenderDeviceType DeviceType;
+    }
+    
+    public enum CxEnumerationFilterFlags {
+        
+        RenderEndpoints = 1,
+        
+        CaptureEndpoints = 2,
+    }
+    
+    [ComImport()]
+    [GuidAttribute("76216469-4D8A-426c-9693-4745F55268D9")]
+    [CoClass(typeof(CxHDAudioConfigClass))]
+    public interface CxHDAudioConfig : ICxHDAudioConfig {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DF19DFE4-BE74-4D23-B7A4-E02C7DE78B20")]
+    [CoClass(typeof(CxHDAudioEndPointClass))]
+    public interface CxHDAudioEndPoint : ICxHDAudioEndPoint {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("98E8F696-82A1-4116-8E0F-2B8364FAE015")]
+    [CoClass(typeof(CxHDAudioEndPointEnumeratorClass))]
+    public interface CxHDAudioEndPointEnumerator : ICxHDAudioEndPointEnumerator {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78")]
+    [CoClass(typeof(CxHDAudioEqualizerClass))]
+    public interface CxHDAudioEqualizer : ICxHDAudioEqualizer {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DED01117-5E51-41C8-8162-80F81C32E7AF")]
+    [CoClass(typeof(CxHDAudioFactoryClass))]
+    public interface CxHDAudioFactory : ICxHDAudioFactory {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("CB8665B2-1655-4004-BCA7-F9D54889A163")]
+    [CoClass(typeof(CxHDAudioFeaturesEnumeratorClass))]
+    public interface CxHDAudioFeaturesEnumerator : ICxHDAudioFeaturesEnumerator {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("2AEA6E4E-8A29-461C-8BCC-641A1F025B3D")]
+    [CoClass(typeof(CxHDAudioJackConfigClass))]
+    public interface CxHDAudioJackConfig : ICxHDAudioJackConfig {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("62763F7C-DF24-457A-8860-8E2AA3961EA5")]
+    [CoClass(typeof(CxHDAudioJackConfigEnumeratorClass))]
+    public interface CxHDAudioJackConfigEnumerator : ICxHDAudioJackConfigEnumerator {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DD86D9D1-BEF1-49BC-A31B-11A7EBFF0DF2")]
+    [CoClass(typeof(CxHDAudioMediaPlayerClass))]
+    public interface CxHDAudioMediaPlayer : ICxHDAudioMediaPlayer {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("B263A1A1-EBAF-42DA-8DC4-34CA0B3E0CE7")]
+    [CoClass(typeof(CxHDAudioPCMFormatEnumeratorClass))]
+    public interface CxHDAudioPCMFormatEnumerator : ICxHDAudioPCMFormatEnumerator {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("EC8BC980-BAB2-448E-A5EC-D00595A378AC")]
+    [CoClass(typeof(CxHDAudioPeakValuesClass))]
+    public interface CxHDAudioPeakValues : ICxHDAudioPeakValues {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("1B05D443-C7DA-432A-92E4-B8509DE5EB1D")]
+    [CoClass(typeof(CxHDMasterVolumeControlClass))]
+    public interface CxHDMasterVolumeControl : ICxHDMasterVolumeControl {
+    }
+    
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7964BBD2-2F43-4081-A3B4-E67C9009EFFE")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -39,6 +147,12 @@ namespace CxHDAudioAPILib {
                         out double boostStep);
     }
     
+    [ComImport()]
+    [GuidAttribute("1267BF0C-6CD2-48E6-94FE-D77EDB9D4C39")]
+    [CoClass(typeof(CxHDVolumeControlClass))]
+    public interface CxHDVolumeControl : ICxHDVolumeControl {
+    }
+    
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("41F44CAE-248C-4367-B7D6-864DBD631A20")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -47,6 +161,12 @@ namespace CxHDAudioAPILib {
         
         [DispId(1)]
         public virtual extern void GetRange(out double minRange, out double maxRange);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("AC9B0140-E31C-4D72-B2A4-FDD7848E360C")]
+    [CoClass(typeof(CxHDAudioVoiceEffectsClass))]
+    public interface CxHDAudioVoiceEffects : ICxHDAudioVoiceEffects {
     }
     
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -735,5 +855,277 @@ namespace CxHDAudioAPILib {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("2AEA6E4E-8A29-461C-8BCC-641A1F025B3D")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioJackConfig {
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        [DispId(5)]
+        void set_SetJackType([In()] CxIOJackType newVal, [In()] bool p1);
+        
+        [DispId(7)]
+        bool IsJackPlugged();
+        
+        [DispId(13)]
+        void FireJackStatusChangedEvent(uint newStatus);
+        
+        [DispId(14)]
+        bool IsUniversalJack();
+        
+        [DispId(15)]
+        bool ArePopupsDisabledForJack();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("62763F7C-DF24-457A-8860-8E2AA3961EA5")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioJackConfigEnumerator : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [DispId(5)]
+        void FireSpeakerConfigurationChange(
+                        CxSpeakerConfigType configType, 
+                        [MarshalAs(UnmanagedType.IDispatch)] object spjack);
+        
+        [DispId(1610743814)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object FireJackStatusChangedEvent(uint WIDID, uint newStatus);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DD86D9D1-BEF1-49BC-A31B-11A7EBFF0DF2")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioMediaPlayer {
+        
+        [DispId(1)]
+        void PlayMedia(
+                        CxAudioEndPoint EndPointType, 
+                        [MarshalAs(UnmanagedType.BStr)] string bestPlaySound);
+        
+        [DispId(2)]
+        void StopMedia();
+        
+        [DispId(3)]
+        void PlayMediaFile(
+                        [MarshalAs(UnmanagedType.BStr)] string EndpointID, 
+                        [MarshalAs(UnmanagedType.BStr)] string bestPlaySound);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("B263A1A1-EBAF-42DA-8DC4-34CA0B3E0CE7")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioPCMFormatEnumerator : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ",CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("EC8BC980-BAB2-448E-A5EC-D00595A378AC")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioPeakValues {
+        
+        [DispId(1)]
+        double GetPeakValue([In()] CxHDAudioPeakFrequencies peakFrequency);
+        
+        [DispId(2)]
+        double GetPeakValueEx(
+                        [In()] PeakValueChannel PeakValueChannel, 
+                        [In()] CxHDAudioPeakFrequencies peakFrequency);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("AC9B0140-E31C-4D72-B2A4-FDD7848E360C")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDAudioVoiceEffects {
+        
+        [DispId(5)]
+        void TurnOFFAllEffects();
+    }
+    
+    [ComImport()]
+    [GuidAttribute("1B05D443-C7DA-432A-92E4-B8509DE5EB1D")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDMasterVolumeControl {
+        
+        [DispId(1)]
+        void GetRange(out double minRange, out double maxRange);
+        
+        [DispId(11)]
+        void GetInternalRange(
+                        out double minRange, 
+                        out double maxRange, 
+                        out uint steps, 
+                        out uint stepCount);
+        
+        [DispId(12)]
+        CxSpectrumDataState RefreshPeakValues();
+        
+        [DispId(15)]
+        void BoostRange(
+                        out double boostMin, 
+                        out double boostMax, 
+                        out double boostStep);
+        
+        [DispId(16)]
+        void InitializeUSBMICBoost(uint @ulong);
+        
+        [DispId(20)]
+        void USBMICBoostRange(
+                        out double boostMin, 
+                        out double boostMax, 
+                        out double boostStep);
+    }
+    
+    [ComImport()]
+    [GuidAttribute("1267BF0C-6CD2-48E6-94FE-D77EDB9D4C39")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ICxHDVolumeControl {
+        
+        [DispId(1)]
+        void GetRange(out double minRange, out double maxRange);
+    }
+    
+    public enum PeakValueChannel {
+        
+        LeftChannel = 0,
+        
+        RightChannel = 1,
+    }
+    
+    [StructLayout(LayoutKind.Sequential)]
+    public struct SSPStruct {
+        
+        public CxAudioSmartSSPStatus Status;
+        
+        public uint Level;
+    }
+    
+    [ComImport()]
+    [GuidAttribute("C595F58F-3510-4019-A993-28C4992B0959")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioConfigEvents {
+    }
+    
+    public interface _ICxHDAudioConfigEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("3CEE8F00-86C5-41FD-8FA9-F6828EFDEE27")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioEndPointEnumeratorEvents {
+    }
+    
+    public interface _ICxHDAudioEndPointEnumeratorEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("46D56D79-C69E-42E9-ACD6-C16E83076E69")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioEndPointEvents {
+    }
+    
+    public interface _ICxHDAudioEndPointEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("49AC85D2-A49F-4777-BAC8-4732F7300EF6")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioEndPointStateChangeEvents {
+    }
+    
+    public interface _ICxHDAudioEndPointStateChangeEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("DDC78621-D52B-4B5E-BA44-FADCF7B13898")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioEqualizerEvents {
+    }
+    
+    public interface _ICxHDAudioEqualizerEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("74B90E69-E5B2-4284-8206-6F47FA737BAB")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioFactoryEvents {
+    }
+    
+    public interface _ICxHDAudioFactoryEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("C2ED7E9D-B7D9-4C39-8489-1FC9FB9637AB")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioFeaturesEnumeratorEvents {
+    }
+    
+    public interface _ICxHDAudioFeaturesEnumeratorEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("52D1FDD5-F439-40EA-AFAC-EAFE97E08B10")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioJackConfigEnumeratorEvents {
+    }
+    
+    public interface _ICxHDAudioJackConfigEnumeratorEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("E2F7F9C7-676C-46FE-90EA-2CDDB0C2DB61")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioJackConfigEvents {
+    }
+    
+    public interface _ICxHDAudioJackConfigEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("D491ACA8-89B7-4777-986B-992457A670C3")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioMediaPlayerEvents {
+    }
+    
+    public interface _ICxHDAudioMediaPlayerEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("61CEF871-580B-4A34-B3CF-BE39ED3C5EB1")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioPeakValuesEvents {
+    }
+    
+    public interface _ICxHDAudioPeakValuesEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("BA620300-65EF-43AA-B721-19262B97CD62")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioVoiceEffectsEvents {
+    }
+    
+    public interface _ICxHDAudioVoiceEffectsEvents_Event {
+    }
+    
+    [ComImport()]
+    [GuidAttribute("F6A84CE6-C78F-4395-AF88-3F1DF6199194")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICxHDAudioVolumeEvents {
+    }
+    
+    public interface _ICxHDAudioVolumeEvents_Event {
     }
 }
