@@ -1,5 +1,6 @@
 namespace CxHDAudioAPILib {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
 
@@ -119,9 +120,11 @@ namespace CxHDAudioAPILib {
     public class CxHDMasterVolumeControlClass : ICxHDMasterVolumeControl, CxHDMasterVolumeControl, _ICxHDAudioVolumeEvents_Event {
         
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetRange(out double minRange, out double maxRange);
 
         [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetInternalRange(
                         out double minRange, 
                         out double maxRange, 
@@ -129,18 +132,22 @@ namespace CxHDAudioAPILib {
                         out uint stepCount);
 
         [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern CxSpectrumDataState RefreshPeakValues();
 
         [DispId(15)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void BoostRange(
                         out double boostMin, 
                         out double boostMax, 
                         out double boostStep);
 
         [DispId(16)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void InitializeUSBMICBoost(uint @ulong);
 
         [DispId(20)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void USBMICBoostRange(
                         out double boostMin, 
                         out double boostMax, 
@@ -160,6 +167,7 @@ namespace CxHDAudioAPILib {
     public class CxHDVolumeControlClass : ICxHDVolumeControl, CxHDVolumeControl {
         
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetRange(out double minRange, out double maxRange);
     }
     
@@ -177,6 +185,7 @@ namespace CxHDAudioAPILib {
     public class CxHDAudioVoiceEffectsClass : ICxHDAudioVoiceEffects, CxHDAudioVoiceEffects, _ICxHDAudioVoiceEffectsEvents_Event {
         
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void TurnOFFAllEffects();
     }
     
