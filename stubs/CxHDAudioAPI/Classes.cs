@@ -5,7 +5,6 @@ namespace CxHDAudioAPI
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using System.IO;
     using System.Linq;
     using System.Runtime.InteropServices;
     using CxHDAudioAPILib;
