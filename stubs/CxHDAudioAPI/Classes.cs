@@ -153,14 +153,16 @@ namespace CxHDAudioAPI
             isDisableSAJackNotify = f[9]; isEnableMusicNR = f[10]; isDisableMultiStreamCaptureMode = f[11]; isDisableMultiStreamPlaybackMode = f[12];
         }
 
+        static bool OfDirections(Endpoint endpoint, CxEnumerationFilterFlags flags) =>
+            (flags & (endpoint.Render ? CxEnumerationFilterFlags.RenderEndpoints : CxEnumerationFilterFlags.CaptureEndpoints)) != 0;
+
         public CxHDAudioEndPointEnumerator get_FilteredEndpointEnumerator(bool AddNotification, CxEnumerationFilterFlags enumerationFilterFlags) =>
-            new EndPointEnumerator(e => (enumerationFilterFlags & (e.Render ? CxEnumerationFilterFlags.RenderEndpoints : CxEnumerationFilterFlags.CaptureEndpoints)) != 0);
+            new EndPointEnumerator(e => OfDirections(e, enumerationFilterFlags));
 
         public CxHDAudioEndPointEnumerator get_HighlyFilteredEndpointEnumerator(bool AddNotification, ref CxEndpointEnumerationFilters pEnumerationFilters)
         {
             CxEndpointEnumerationFilters filters = pEnumerationFilters;
-            return new EndPointEnumerator(e => (filters.Flags & (e.Render ? CxEnumerationFilterFlags.RenderEndpoints : CxEnumerationFilterFlags.CaptureEndpoints)) != 0
-                && (!e.Render || e.DeviceType == filters.DeviceType));
+            return new EndPointEnumerator(e => OfDirections(e, filters.Flags) && (!e.Render || e.DeviceType == filters.DeviceType));
         }
 
         public void GetMixerDefaults(out uint InitialMasterPlaybackPos, out uint InitialHeadphonePos, out uint InitialWaveOutMixCapturePos, out uint InitialLineInCapturePos, out uint InitialMicCapturePos, out uint DefGainSettings, out uint SmartSpeakerSetting)
