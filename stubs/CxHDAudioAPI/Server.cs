@@ -93,5 +93,4 @@ namespace CxHDAudioAPI
             }
         }
     }
-
 }
