@@ -2,7 +2,7 @@
 namespace CxHDAudioAPILib
 {
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("DED519B4-0A45-4F57-B102-76E38D0BEF99")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioConfigEvents))]
@@ -70,7 +70,7 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("2374E005-4C3B-4D06-9917-8FEFA2172AEC")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioEndPointEvents))]
@@ -86,13 +86,13 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("E217132B-CF0B-4ACD-8797-1D8DB77995AD")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioEndPointStateChangeEvents), typeof(global::CxHDAudioAPILib._ICxHDAudioEndPointEnumeratorEvents))]
     public class CxHDAudioEndPointEnumeratorClass : global::CxHDAudioAPILib.ICxHDAudioEndPointEnumerator, global::CxHDAudioAPILib.CxHDAudioEndPointEnumerator, _ICxHDAudioEndPointStateChangeEvents_Event, _ICxHDAudioEndPointEnumeratorEvents_Event, global::System.Collections.IEnumerable
     {
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.InteropServices.DispId(-4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -104,7 +104,7 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("3818D9E8-EF72-41DC-B596-257F7BCC1BC7")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioEqualizerEvents))]
@@ -152,7 +152,7 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("E0E52BFA-A8FB-4420-89FB-028994A1349C")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioFactoryEvents))]
@@ -249,13 +249,13 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("A92D8384-BCC6-4103-BFC8-EA636DE4FFB7")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioFeaturesEnumeratorEvents))]
     public class CxHDAudioFeaturesEnumeratorClass : global::CxHDAudioAPILib.ICxHDAudioFeaturesEnumerator, global::CxHDAudioAPILib.CxHDAudioFeaturesEnumerator, _ICxHDAudioFeaturesEnumeratorEvents_Event, global::System.Collections.IEnumerable
     {
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.InteropServices.DispId(-4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -263,7 +263,7 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("A4F6AA69-7AD1-4F07-9E00-19767FF723CF")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioJackConfigEvents))]
@@ -292,14 +292,14 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("A6267CBF-B3B8-4D87-83AE-51EA522DA0F0")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioJackConfigEnumeratorEvents))]
     public class CxHDAudioJackConfigEnumeratorClass : global::CxHDAudioAPILib.ICxHDAudioJackConfigEnumerator, global::CxHDAudioAPILib.CxHDAudioJackConfigEnumerator, _ICxHDAudioJackConfigEnumeratorEvents_Event, global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispId(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual global::System.Collections.IEnumerator GetEnumerator();
@@ -315,7 +315,7 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("5A84A1DC-74FA-4A18-A253-8151F46AC12A")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioMediaPlayerEvents))]
@@ -335,12 +335,12 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("4807C186-D9BB-4B79-9A4A-243659A4730E")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CxHDAudioPCMFormatEnumeratorClass : global::CxHDAudioAPILib.ICxHDAudioPCMFormatEnumerator, global::CxHDAudioAPILib.CxHDAudioPCMFormatEnumerator, global::System.Collections.IEnumerable
     {
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.InteropServices.DispId(-4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -369,7 +369,7 @@ namespace CxHDAudioAPILib
     }
 
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("5F7BAE44-7B43-440C-8B6B-38F5517C850A")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::CxHDAudioAPILib._ICxHDAudioPeakValuesEvents))]
