@@ -144,7 +144,7 @@ namespace CxHDAudioAPILib {
 
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void InitializeUSBMICBoost(uint @ulong);
+        public virtual extern void InitializeUSBMICBoost(uint boostMax);
 
         [DispId(20)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -707,14 +707,14 @@ namespace CxHDAudioAPILib {
         
         [DispId(3)]
         void SetBandSettings(
-                        [In()] int flags1, 
+                        [In()] int flags, 
                         [In()] int Frequency, 
                         [In()] double Bandwidth, 
                         [In()] double Gain);
         
         [DispId(4)]
         void GetBandSettings(
-                        out int flags1, 
+                        out int flags, 
                         out int Frequency, 
                         out double Bandwidth, 
                         out double Gain);
@@ -733,9 +733,9 @@ namespace CxHDAudioAPILib {
         
         [DispId(22)]
         void EQProfileNameAndID(
-                        [In()] ushort newVal, 
-                        [MarshalAs(UnmanagedType.BStr)] out string pVal1, 
-                        out uint pVal2);
+                        [In()] ushort index, 
+                        [MarshalAs(UnmanagedType.BStr)] out string ProfileName, 
+                        out uint ProfileID);
         
         [DispId(23)]
         void AddCustomEQ(
@@ -917,7 +917,7 @@ namespace CxHDAudioAPILib {
         [DispId(1)]
         void PlayMedia(
                         CxAudioEndPoint EndPointType, 
-                        [MarshalAs(UnmanagedType.BStr)] string bestPlaySound);
+                        [MarshalAs(UnmanagedType.BStr)] string soundFile);
         
         [DispId(2)]
         void StopMedia();
@@ -925,7 +925,7 @@ namespace CxHDAudioAPILib {
         [DispId(3)]
         void PlayMediaFile(
                         [MarshalAs(UnmanagedType.BStr)] string EndpointID, 
-                        [MarshalAs(UnmanagedType.BStr)] string bestPlaySound);
+                        [MarshalAs(UnmanagedType.BStr)] string soundFile);
     }
     
     [ComImport()]
@@ -988,7 +988,7 @@ namespace CxHDAudioAPILib {
                         out double boostStep);
         
         [DispId(16)]
-        void InitializeUSBMICBoost(uint @ulong);
+        void InitializeUSBMICBoost(uint boostMax);
         
         [DispId(20)]
         void USBMICBoostRange(

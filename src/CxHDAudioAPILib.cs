@@ -112,11 +112,11 @@ namespace CxHDAudioAPILib
     {
         [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void SetBandSettings([global::System.Runtime.InteropServices.In] int flags1, [global::System.Runtime.InteropServices.In] int Frequency, [global::System.Runtime.InteropServices.In] double Bandwidth, [global::System.Runtime.InteropServices.In] double Gain);
+        public extern virtual void SetBandSettings([global::System.Runtime.InteropServices.In] int flags, [global::System.Runtime.InteropServices.In] int Frequency, [global::System.Runtime.InteropServices.In] double Bandwidth, [global::System.Runtime.InteropServices.In] double Gain);
 
         [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void GetBandSettings([global::System.Runtime.InteropServices.Out] out int flags1, [global::System.Runtime.InteropServices.Out] out int Frequency, [global::System.Runtime.InteropServices.Out] out double Bandwidth, [global::System.Runtime.InteropServices.Out] out double Gain);
+        public extern virtual void GetBandSettings([global::System.Runtime.InteropServices.Out] out int flags, [global::System.Runtime.InteropServices.Out] out int Frequency, [global::System.Runtime.InteropServices.Out] out double Bandwidth, [global::System.Runtime.InteropServices.Out] out double Gain);
 
         [global::System.Runtime.InteropServices.DispId(8)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -136,7 +136,7 @@ namespace CxHDAudioAPILib
 
         [global::System.Runtime.InteropServices.DispId(22)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void EQProfileNameAndID([global::System.Runtime.InteropServices.In] ushort newVal, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string pVal1, [global::System.Runtime.InteropServices.Out] out uint pVal2);
+        public extern virtual void EQProfileNameAndID([global::System.Runtime.InteropServices.In] ushort index, [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string ProfileName, [global::System.Runtime.InteropServices.Out] out uint ProfileID);
 
         [global::System.Runtime.InteropServices.DispId(23)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -323,7 +323,7 @@ namespace CxHDAudioAPILib
     {
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void PlayMedia(global::CxHDAudioAPILib.CxAudioEndPoint EndPointType, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bestPlaySound);
+        public extern virtual void PlayMedia(global::CxHDAudioAPILib.CxAudioEndPoint EndPointType, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string soundFile);
 
         [global::System.Runtime.InteropServices.DispId(2)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -331,7 +331,7 @@ namespace CxHDAudioAPILib
 
         [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void PlayMediaFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string EndpointID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bestPlaySound);
+        public extern virtual void PlayMediaFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string EndpointID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string soundFile);
     }
 
     [global::System.Runtime.InteropServices.ComImport]

@@ -194,17 +194,17 @@ namespace CxHDAudioAPI
 
         IntPtr INativeEQBandEnumerator.GetEnumerator() => Server.NativeEnumerator(Device.Bands.Keys);
 
-        public void SetBandSettings(int flags1, int Frequency, double Bandwidth, double Gain)
+        public void SetBandSettings(int flags, int Frequency, double Bandwidth, double Gain)
         {
-            Device.Bands[Frequency] = new Band { Flags = flags1, Frequency = Frequency, Bandwidth = Bandwidth, Gain = Gain };
+            Device.Bands[Frequency] = new Band { Flags = flags, Frequency = Frequency, Bandwidth = Bandwidth, Gain = Gain };
             Device.CurrentBand = Frequency;
         }
 
-        public void GetBandSettings(out int flags1, out int Frequency, out double Bandwidth, out double Gain)
+        public void GetBandSettings(out int flags, out int Frequency, out double Bandwidth, out double Gain)
         {
             Band band;
             Device.Bands.TryGetValue(Device.CurrentBand, out band);
-            flags1 = band.Flags;
+            flags = band.Flags;
             Frequency = band.Frequency;
             Bandwidth = band.Bandwidth;
             Gain = band.Gain;
@@ -218,11 +218,11 @@ namespace CxHDAudioAPI
 
         public DriverInformation IsPhantomBassAvailable() => Device.PhantomBass;
 
-        public void EQProfileNameAndID(ushort newVal, out string pVal1, out uint pVal2)
+        public void EQProfileNameAndID(ushort index, out string ProfileName, out uint ProfileID)
         {
-            if (newVal >= profiles.Length) throw new ArgumentOutOfRangeException("newVal", "No EQ profile at " + newVal);
-            pVal1 = profiles[newVal].Key;
-            pVal2 = profiles[newVal].Value;
+            if (index >= profiles.Length) throw new ArgumentOutOfRangeException("index", "No EQ profile at " + index);
+            ProfileName = profiles[index].Key;
+            ProfileID = profiles[index].Value;
         }
 
         public void AddCustomEQ(string ProfileName, uint ProfileID) => Device.EQProfiles.Add(new KeyValuePair<string, uint>(ProfileName, ProfileID));
@@ -257,10 +257,10 @@ namespace CxHDAudioAPI
 
     class MediaPlayer : CxHDAudioMediaPlayer
     {
-        public void PlayMedia(CxAudioEndPoint EndPointType, string bestPlaySound) =>
-            Device.Current.Play(Device.Current.Endpoints[EndPointType == CxAudioEndPoint.Headphones ? 1 : 0], bestPlaySound);
+        public void PlayMedia(CxAudioEndPoint EndPointType, string soundFile) =>
+            Device.Current.Play(Device.Current.Endpoints[EndPointType == CxAudioEndPoint.Headphones ? 1 : 0], soundFile);
 
-        public void PlayMediaFile(string EndpointID, string bestPlaySound) => Device.Current.Play(Device.Current.Endpoint(EndpointID), bestPlaySound);
+        public void PlayMediaFile(string EndpointID, string soundFile) => Device.Current.Play(Device.Current.Endpoint(EndpointID), soundFile);
 
         public void StopMedia() => Device.Current.PlayingOn = null;
     }
@@ -305,7 +305,7 @@ namespace CxHDAudioAPI
             boostStep = Device.Boost[2];
         }
 
-        public void InitializeUSBMICBoost(uint @ulong) => Device.USBMICBoost[1] = @ulong;
+        public void InitializeUSBMICBoost(uint boostMax) => Device.USBMICBoost[1] = boostMax;
 
         public void USBMICBoostRange(out double boostMin, out double boostMax, out double boostStep)
         {
