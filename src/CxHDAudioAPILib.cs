@@ -1,4 +1,3 @@
-#pragma warning disable CS0108, CS0114
 namespace CxHDAudioAPILib
 {
     [global::System.Runtime.InteropServices.ComImport]
@@ -384,4 +383,3 @@ namespace CxHDAudioAPILib
         public extern virtual double GetPeakValueEx([global::System.Runtime.InteropServices.In] global::CxHDAudioAPILib.PeakValueChannel PeakValueChannel, [global::System.Runtime.InteropServices.In] global::CxHDAudioAPILib.CxHDAudioPeakFrequencies peakFrequency);
     }
 }
-#pragma warning restore CS0108, CS0114
